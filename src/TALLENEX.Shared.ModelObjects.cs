@@ -1,5 +1,4 @@
 using System;
-using TALLENEX.Shared.ModelObjects;
 
 namespace TALLENEX.Shared.ModelObjects.PieceImplementations
 {
